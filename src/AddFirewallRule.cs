@@ -16,10 +16,10 @@ namespace UpdateVersion20
 
         public static bool AddFireWallRule(int port_, string RuleName_)
         {
-            NetFwTypeLib.INetFwMgr fwMgrType = null;
+            NetFwTypeLib.INetFwMgr firewallManager = null;
             try
             {
-                fwMgrType = (NetFwTypeLib.INetFwMgr)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwMgr"));
+                firewallManager = (NetFwTypeLib.INetFwMgr)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwMgr"));
 
             }
             catch (Exception exception)
@@ -33,7 +33,7 @@ namespace UpdateVersion20
                 // Settings are filled in before Add, which registers the port with the current
                 // profile only.
                 NetFwTypeLib.INetFwOpenPort ONF_OpenPort = (NetFwTypeLib.INetFwOpenPort)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FWOpenPort"));
-                NetFwTypeLib.INetFwProfile INF_Profile = fwMgrType.LocalPolicy.CurrentProfile;
+                NetFwTypeLib.INetFwProfile INF_Profile = firewallManager.LocalPolicy.CurrentProfile;
                 ONF_OpenPort.Scope = NetFwTypeLib.NET_FW_SCOPE_.NET_FW_SCOPE_ALL;
                 ONF_OpenPort.Enabled = true;
                 ONF_OpenPort.Protocol = NetFwTypeLib.NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP;
