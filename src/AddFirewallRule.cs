@@ -32,14 +32,14 @@ namespace UpdateVersion20
             {
                 // Settings are filled in before Add, which registers the port with the current
                 // profile only.
-                NetFwTypeLib.INetFwOpenPort ONF_OpenPort = (NetFwTypeLib.INetFwOpenPort)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FWOpenPort"));
-                NetFwTypeLib.INetFwProfile INF_Profile = firewallManager.LocalPolicy.CurrentProfile;
-                ONF_OpenPort.Scope = NetFwTypeLib.NET_FW_SCOPE_.NET_FW_SCOPE_ALL;
-                ONF_OpenPort.Enabled = true;
-                ONF_OpenPort.Protocol = NetFwTypeLib.NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP;
-                ONF_OpenPort.Name = RuleName_;
-                ONF_OpenPort.Port = port_;
-                INF_Profile.GloballyOpenPorts.Add(ONF_OpenPort);
+                NetFwTypeLib.INetFwOpenPort openPort = (NetFwTypeLib.INetFwOpenPort)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FWOpenPort"));
+                NetFwTypeLib.INetFwProfile profile = firewallManager.LocalPolicy.CurrentProfile;
+                openPort.Scope = NetFwTypeLib.NET_FW_SCOPE_.NET_FW_SCOPE_ALL;
+                openPort.Enabled = true;
+                openPort.Protocol = NetFwTypeLib.NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP;
+                openPort.Name = RuleName_;
+                openPort.Port = port_;
+                profile.GloballyOpenPorts.Add(openPort);
                 return true;
             }
             catch (Exception exception)
